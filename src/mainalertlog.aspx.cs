@@ -10,6 +10,9 @@ using System.Data.SqlClient;
 
 public partial class View_Page_Log_MainAlertLog : System.Web.UI.Page
 {
+    LogController controller = new LogController();
+    SqlDataSource collection;
+
     /// <summary>
     /// Runs on every request, postbacks included, so the log is re-fetched and the grid rebound
     /// each time rather than kept from view state.
